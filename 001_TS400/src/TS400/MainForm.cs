@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.IO.Ports;
@@ -15,6 +16,7 @@ namespace TS400
         private byte FunctionEnable = 0; 
         private bool ErrMsgDisable = false;
         private bool DSReConnect = false;
+        private bool DebugMode = false;
 
         TS400Config DS400 = new TS400Config();
         GasList MyGasList = new GasList();
@@ -155,5 +157,222 @@ namespace TS400
 
             toolStrip1.Visible=false;
         }
+
+        private void Connect()
+        {
+            if (IsConnect)
+            {
+                Disconnect();
+                return;
+            }
+
+            try
+            {
+                DS400.ConnectDevice(PortComboBox.Text);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, Properties.Resources.ErrorStr, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            DS400.ClientID = (byte)ConnectIDBox.Value;
+            PortComboBox.Enabled = false;
+            ConnectIDBox.Enabled = false;
+
+            TS400DoCnfCommand(TS400Config.SubComandList.DSCnfRead);
+            if (ErrorResponse)
+            {
+                Disconnect();
+                return;
+            }
+            if (DS400.DS_Config.MemVer != 1 && DS400.DS_Config.MemVer != 4)
+            {
+                Disconnect();
+                MessageBox.Show(Properties.Resources.WrongDeviceStr, Properties.Resources.ErrorStr, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            TS400DoCnfCommand(TS400Config.SubComandList.DSServiceRead);
+            if (ErrorResponse)
+            {
+                Disconnect();
+                return;
+            }
+
+            IsConnect = true;
+            NoTimerFunction = false;
+            ConnectButton.Text = Properties.Resources.DisConnectStr;
+            Properties.Settings1.Default.LastPort = PortComboBox.Text;
+            Properties.Settings1.Default.Save();
+        }
+
+        private void Disconnect()
+        {
+            try
+            {
+                DS400.ClosePort();
+            }
+            finally
+            {
+                timer1.Stop();
+                IsConnect = false;
+                NoTimerFunction = true;
+                PortComboBox.Enabled = true;
+                ConnectIDBox.Enabled = true;
+                ConnectButton.Text = Properties.Resources.ConnectStr;
+            }
+        }
+
+        private void TS400DoCnfCommand(TS400Config.SubComandList TheCommand)
+        {
+            try
+            {
+                DS400.DoTS400Command(TheCommand);
+            }
+            catch (Exception ex)
+            {
+                Disconnect();
+                MessageBox.Show(ex.Message, Properties.Resources.IOPortErrorStr, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        private void EvtDataDa(object src, DvEvtArgs e)
+        {
+            if (e.ID == 255 && e.CM == 0 && (e.SubCm == 0xff || e.SubCm == 254))
+            {
+                ErrorResponse = true;
+                Disconnect();
+                MessageBox.Show(e.SubCm == 0xff ? Properties.Resources.NoReplayStr : Properties.Resources.IOPortErrorStr,
+                                Properties.Resources.ErrorStr, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            if (e.CM > 0x7f)
+            {
+                ErrorResponse = true;
+                MessageBox.Show(Properties.Resources.DeviceErrorStr, Properties.Resources.ErrorStr, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            ErrorResponse = false;
+            switch ((TS400Config.SubComandList)e.SubCm)
+            {
+                case TS400Config.SubComandList.DSCnfWrite:
+                case TS400Config.SubComandList.DSCnfRead:
+                    SetDataGenerally();
+                    break;
+                case TS400Config.SubComandList.DSServiceWrite:
+                case TS400Config.SubComandList.DSServiceRead:
+                    LastService.Text = DS400.DS_LastServDateStr;
+                    NextService.Text = DS400.DS_NextServDateStr;
+                    break;
+                case TS400Config.SubComandList.DSGasWrite:
+                case TS400Config.SubComandList.DSGasRead:
+                    SetDataGas(1);
+                    break;
+                case TS400Config.SubComandList.DSGasWrite2:
+                case TS400Config.SubComandList.DSGasRead2:
+                    SetDataGas(2);
+                    break;
+                case TS400Config.SubComandList.DSGasWrite3:
+                case TS400Config.SubComandList.DSGasRead3:
+                    SetDataGas(3);
+                    break;
+                case TS400Config.SubComandList.DSGasWrite4:
+                case TS400Config.SubComandList.DSGasRead4:
+                    SetDataGas(4);
+                    break;
+                case TS400Config.SubComandList.DSAirCountWrite:
+                case TS400Config.SubComandList.DSAirCountRead:
+                    SetDataAirFilter();
+                    break;
+                case TS400Config.SubComandList.DSTimeWrite:
+                case TS400Config.SubComandList.DSTImeRead:
+                    TS400Time.Text = DS400.DS_ActTime.ActTime.ToString();
+                    PCTime.Text = DateTime.Now.ToString();
+                    break;
+                case TS400Config.SubComandList.DSFlushWrite:
+                case TS400Config.SubComandList.DSFlushRead:
+                    SetDataTiming();
+                    break;
+                case TS400Config.SubComandList.DSFlagWrite:
+                case TS400Config.SubComandList.DSFlagRead:
+                    SetDataCalBumpAlarm();
+                    break;
+                case TS400Config.SubComandList.DSFlowWrite:
+                case TS400Config.SubComandList.DSFlowRead:
+                    StartPWMBox.Value = DS400.DS_Flow.PWMSart;
+                    MaxPWMBox.Value = DS400.DS_Flow.PWMMax;
+                    TargetValueBox.Value = DS400.DS_Flow.desired;
+                    FlowTimerBox.Value = DS400.DS_Flow.FlowTimer;
+                    DeltaPWMBox.Value = DS400.DS_Flow.MaxDelta;
+                    ErrorCntBox.Value = DS400.DS_Flow.MaxError;
+                    break;
+                case TS400Config.SubComandList.DSDebugRead:
+                    SetDataDebug();
+                    break;
+            }
+        }
+
+        private void SetDataDebug()
+        {
+            DSDebugInfo db = DS400.DS_Debug;
+
+            Valve_DBBox.ImageIndex = db.ValveState ? 1 : 0;
+            Pump_DBBox.ImageIndex = db.Pump ? 1 : 0;
+            Charger_DBBox.ImageIndex = db.ChargeState ? 1 : 0;
+            LEDGreen_DBBox.ImageIndex = db.D13Green ? 3 : 0;
+            LEDRed_DBBOX.ImageIndex = db.D13Red ? 2 : 0;
+            Opticsen_DBBox.ImageIndex = db.OptSen ? 1 : 0;
+            Acustic_DBBox.Text = String.Format("{0}: {1}", Properties.Resources.DBAcusticStr, db.MicValue);
+            Flow_DBBox.Text = String.Format("{0}: {1} / {2}", Properties.Resources.DBFlowStr, db.PREVal1wire, db.PREVal2wire);
+            Power_DBBox.Text = String.Format("{0}: {1}", Properties.Resources.DBPowerStr, db.UBValue);
+
+            SDReady_DBBox.ImageIndex = db.SDDetect ? 1 : 0;
+            SD_WrtPrtDBBox.ImageIndex = db.SDWriteProtect ? 1 : 0;
+            SDCRC7_DBBox.ImageIndex = db.SDCRC7 ? 1 : 0;
+            SDFAT32_DBBox.ImageIndex = db.SDFAT32 ? 1 : 0;
+            SDFAT16_DBBox.ImageIndex = db.SDFAT16 ? 1 : 0;
+            SDSize_DBBox.Text = db.SDDetect ? String.Format("{0} MB", db.SDSectors / 2048) : Properties.Resources.SDSizeStr;
+
+            FlowStateBox.Text = db.FlowState;
+            FlowIstBox.Text = db.FlowValue.ToString();
+            FlowNpBox.Text = db.FlowErrors.ToString();
+            PWM_DBBox.Text = db.FlowPWM.ToString();
+
+            FGSLastStateIMG.ImageIndex = db.GSLastState != 0 ? 1 : 0;
+            fGSLastStateTxT.Text = db.GSLastState.ToString();
+            fResetLastState.Text = db.DSLastReset.ToString();
+        }
+
+        private void StartDebugBtn_Click(object sender, EventArgs e)
+        {
+            if (DebugMode)
+            {
+                TS400DoCnfCommand(TS400Config.SubComandList.DSDeviceDebugEnd);
+                DebugMode = false;
+            }
+            else
+            {
+                TS400DoCnfCommand(TS400Config.SubComandList.DSDeviceDebugStart);
+                DebugMode = !ErrorResponse;
+            }
+            toolStrip1.Visible = DebugMode;
+        }
+
+        private void DBValveOffBtn_Click(object sender, EventArgs e) { TS400DoCnfCommand(TS400Config.SubComandList.DSDebugValveOFF); }
+        private void DBValveOnBtn_Click(object sender, EventArgs e) { TS400DoCnfCommand(TS400Config.SubComandList.DSDebugValveOn); }
+        private void DBLoaderOnBtn_Click(object sender, EventArgs e) { TS400DoCnfCommand(TS400Config.SubComandList.DSDebugLoader1ON); }
+        private void DBLoaderOffBtn_Click(object sender, EventArgs e) { TS400DoCnfCommand(TS400Config.SubComandList.DSDebugLoader1OFF); }
+        private void DBLEDGreenONBtn_Click(object sender, EventArgs e) { TS400DoCnfCommand(TS400Config.SubComandList.DSDebugLEDGreenON); }
+        private void DBLEDGreenOffBtn_Click(object sender, EventArgs e) { TS400DoCnfCommand(TS400Config.SubComandList.DSDebugLEDGreenOFF); }
+        private void DBLEDRedONBtn_Click(object sender, EventArgs e) { TS400DoCnfCommand(TS400Config.SubComandList.DSDebugLEDRedOn); }
+        private void DBLEDRedOFFBtn_Click(object sender, EventArgs e) { TS400DoCnfCommand(TS400Config.SubComandList.DSDebugLEDRedOff); }
+        private void DBFlowAdjustBtn_Click(object sender, EventArgs e) { TS400DoCnfCommand(TS400Config.SubComandList.DSDebugFlowAdjust); }
+        private void DBHornTestBtn_Click(object sender, EventArgs e) { TS400DoCnfCommand(TS400Config.SubComandList.DSDebugHornTest); }
+        private void DBGSValveOffBtn_Click(object sender, EventArgs e) { TS400DoCnfCommand(TS400Config.SubComandList.DSDebugGSValveOFF); }
+        private void DBGSValve1ONBtn_Click(object sender, EventArgs e) { TS400DoCnfCommand(TS400Config.SubComandList.DSDebugGsValve1ON); }
+        private void DBGSValve2ONBtn_Click(object sender, EventArgs e) { TS400DoCnfCommand(TS400Config.SubComandList.DSDebugGsValve2ON); }
+        private void DBGSValve3ONBtn_Click(object sender, EventArgs e) { TS400DoCnfCommand(TS400Config.SubComandList.DSDebugGsValve3ON); }
+        private void DBGSValve4ONBtn_Click(object sender, EventArgs e) { TS400DoCnfCommand(TS400Config.SubComandList.DSDebugGsValve4ON); }
     }
 }
