@@ -194,7 +194,7 @@ def main():
     station = Station(args.id, args.memver, args.sd)
     master, slave = os.openpty()
     tty.setraw(slave)
-    if os.path.lexists(args.port):
+    if os.path.islink(args.port):
         os.unlink(args.port)
     os.symlink(os.ttyname(slave), args.port)
 
