@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -54,20 +55,26 @@ static class Child
         Directory.Delete(home, true);
     }
 
+    // Ends the child at once: Mono's Windows Forms can fail in finalizers at a normal exit.
+    [DllImport("libc")]
+    static extern void _exit(int status);
+
     [STAThread]
-    static int Main(string[] args)
+    static void Main(string[] args)
     {
         string[] name = args[0].Split('.');
+        int status = 0;
         try
         {
             typeof(Child).Assembly.GetType(name[0]).GetMethod(name[1], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Invoke(null, null);
-            return 0;
         }
         catch (TargetInvocationException e)
         {
             Console.WriteLine(e.InnerException);
-            return 1;
+            status = 1;
         }
+        Console.Out.Flush();
+        _exit(status);
     }
 }
 
