@@ -53,7 +53,7 @@ class Station:
         self.address = address
         self.sd = sd
         today = local_seconds() // 86400
-        prod = (local_seconds() // 86400 - 400) * 86400
+        prod = (today - 400) * 86400
         self.records = {
             3: struct.pack('<BHBIIB', memver, 357, address, 12345678, prod, ord('B')) + b'DS400-SIM\0',
             5: bottle('TESTGAS-1', 2, [gas(59, 2, -2, 440, 4), gas(56, 1, 0, 100, 4)]),
