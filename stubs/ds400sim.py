@@ -47,7 +47,7 @@ def bottle(name, hose, gases):
 
 
 class Station:
-    WRITES = {2: 23, 4: 50, 40: 50, 42: 50, 44: 50, 6: 14, 12: 11, 14: 6, 26: 8, 34: 5}
+    WRITES = {2: 23, 4: 50, 40: 50, 42: 50, 44: 50, 6: 14, 18: 14, 12: 11, 14: 6, 26: 8, 34: 5}
 
     def __init__(self, address, memver, sd):
         self.address = address
@@ -61,6 +61,7 @@ class Station:
             43: bottle('-default-', 2, []),
             45: bottle('-default-', 2, []),
             7: struct.pack('<BBIII', 2, 2, 5000 * 60, 1200 * 60, 4000 * 60),
+            19: struct.pack('<BBIII', 0, 0, 0, 0, 0),
             13: struct.pack('<BHHHHBB', 0, 600, 200, 30, 500, 20, 5),
             15: bytes([30, 20, 40, 60, 90, 50]),
             27: struct.pack('<BHH', 1, 30, 180) + bytes([0x10, 0, 0]),

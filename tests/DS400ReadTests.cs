@@ -87,6 +87,11 @@ public class DS400ReadTests
         Assert.Equal(Color.FromName(Environment.GetEnvironmentVariable("COLOUR")), Ui.Get<Label>(form, "FNextServiceDate").BackColor);
         Assert.True(Ui.Get<Button>(form, "DsReadBtn").Enabled);
         Assert.False(Ui.Get<Button>(form, "ConnectButton").Enabled);
+        var port = (System.IO.Ports.SerialPort)typeof(ds::VallaTix.SerialCom).GetField("MyPort", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+        Assert.True(port.IsOpen);
+        form.Close();
+        Ui.Pump(200);
+        Assert.False(port.IsOpen);
     }
 
     static void RefusedBody()

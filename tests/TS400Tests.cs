@@ -1,5 +1,6 @@
 extern alias ts;
 using System;
+using System.IO;
 using System.IO.Ports;
 using System.Linq;
 using System.Windows.Forms;
@@ -67,6 +68,16 @@ public class TS400Tests
             Assert.Equal(args.Contains("/ds400srv") ? Resources.ServiceButtonSrvStr : Resources.ServiceButtonPrdStr, Box<Button>(form, "buttonServSet").Text);
     }
 
+
+    static void UsbPortBody()
+    {
+        // The adapter's port, as its driver registers it, is the last port by name.
+        string[] names = SerialPort.GetPortNames().OrderBy(n => n, StringComparer.Ordinal).ToArray();
+        Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"SYSTEM\CurrentControlSet\ENUM\FTDIBUS\VID_0403+PID_D18B+TEST\0000\Device Parameters").SetValue("PortName", names.Last());
+        Settings1.Default.LastPort = names[0];
+        var ports = Ui.Get<ComboBox>(Open(), "PortComboBox").Items;
+        Assert.Equal(new[] { names[0], names.Last() }, new[] { ports[0], ports[1] });
+    }
 
     static void ConnectBody()
     {
@@ -169,6 +180,9 @@ public class TS400Tests
         value.Text = "0.0125";
         Assert.True(form.ValidateChildren());
         Assert.Equal("0.0125", value.Text);
+        value.Text = "12.99999";
+        Assert.True(form.ValidateChildren());
+        Assert.Equal("13", value.Text);
         value.Text = "1234567";
         Assert.True(form.ValidateChildren());
         Assert.Equal("1234500", value.Text);
@@ -193,6 +207,13 @@ public class TS400Tests
         Assert.Equal(4000, Box<NumericUpDown>(form, "AirFlowWarnigBox").Value);
         Assert.Equal(0, Box<NumericUpDown>(form, "AirFlowActBox").Value);
         Assert.Equal(9, Box<NumericUpDown>(form, "AirHoseLenBox").Value);
+        var station = Ui.Get<TS400Config>(form, "DS400");
+        station.DS_GasCount.Count = 77;
+        station.DoTS400Command(TS400Config.SubComandList.DSGasCountWrite);
+        station.DS_GasCount.Count = 0;
+        station.DoTS400Command(TS400Config.SubComandList.DSGasCountRead);
+        Assert.Equal(77, station.DS_GasCount.Count);
+        Assert.Empty(Ui.Messages);
     }
 
     static void TimeBody()
@@ -332,6 +353,25 @@ public class TS400Tests
     public void StartShowsPortsTitleAndTheTabsOfTheSwitch(string option)
     {
         Child.Run("TS400Tests.StartBody", null, option);
+    }
+
+    [Fact]
+    public void StartPutsTheLastPortBeforeTheUsbAdapter()
+    {
+        string registry = Path.Combine(Path.GetTempPath(), "ts400reg-" + Guid.NewGuid().ToString("N"));
+        // Five ports in all: a binary search in that list, the adapter's port moved to the front,
+        // misses the first port by name.
+        var stations = Enumerable.Range(0, Math.Max(1, 5 - SerialPort.GetPortNames().Length)).Select(i => new Station()).ToList();
+        try
+        {
+            Child.Run("TS400Tests.UsbPortBody", stations[0].Env("MONO_REGISTRY_PATH", registry));
+        }
+        finally
+        {
+            stations.ForEach(s => s.Dispose());
+            if (Directory.Exists(registry))
+                Directory.Delete(registry, true);
+        }
     }
 
     [Fact]

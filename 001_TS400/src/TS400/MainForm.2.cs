@@ -756,7 +756,7 @@ namespace TS400
             return MaxAirFlowBox.Value != DS400.DS_AIRCount.LiveTime ||
                     AirFlowWarnigBox.Value != DS400.DS_AIRCount.Warning ||
                     AirFlowActBox.Value != DS400.DS_AIRCount.Count ||
-                    AirHoseLenBox.Value != DS400.DS_AIRCount.HoseLengthAir ||
+                    AirHoseLenBox.Value != Math.Max(DS400.DS_AIRCount.HoseLengthAir, (byte)1) ||
                     fil != DS400.DS_AIRCount.FilterState;
         }
 

@@ -149,11 +149,11 @@ namespace VallaTix
         /// Busy flat to avoid asynchronous access 
         /// keeps system busy till finished
         /// </summary>
-        private bool fIsWork = false;
+        private volatile bool fIsWork = false;
         /// <summary>
         /// indicator for time out measurement 
         /// </summary>
-        private bool fTimeOut = false;
+        private volatile bool fTimeOut = false;
         /// <summary>
         /// cludge to get "user" defined time out
         /// </summary>
@@ -176,10 +176,13 @@ namespace VallaTix
 
             TimerTimeOut.Stop();
 
-            if (fIsWork)
+            lock (this)
             {
-                fIsWork = false;
-                fTimeOut = true; // indicate communication failure up to caller
+                if (fIsWork)
+                {
+                    fIsWork = false;
+                    fTimeOut = true; // indicate communication failure up to caller
+                }
             }
         }
 
@@ -257,7 +260,11 @@ namespace VallaTix
                             if (RxChk == 0)
                             {
                                 TimerTimeOut.Stop();
-                                fIsWork = false;
+                                lock (this)
+                                {
+                                    fIsWork = false;
+                                    fTimeOut = false; // the reply counts, even if the timer fired meanwhile
+                                }
                                 TimeOutUser = 0;
                                 retrys = 0;
                             }

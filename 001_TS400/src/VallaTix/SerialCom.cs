@@ -175,7 +175,7 @@ namespace VallaTix
             }
             if ((LastPort != null) && (LastPort.Length > 0))
             {
-                int index = p.BinarySearch(LastPort);
+                int index = p.IndexOf(LastPort);
                 if (index >= 0)
                 {
                     p.RemoveAt(index);

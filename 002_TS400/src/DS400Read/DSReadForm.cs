@@ -28,7 +28,8 @@ namespace DS400Read
         private IContainer components;
         /// <summary>
         /// Set by EvtDataDa on every device event: true for no reply, a port error or a device
-        /// error code, and false otherwise. Callers check it right after each command.
+        /// error code, and false otherwise; also true when a command throws. Callers check it
+        /// right after each command.
         /// </summary>
         private bool ErrorResponse;
         private NumericUpDown YearUpDown1;
@@ -238,8 +239,9 @@ namespace DS400Read
         }
 
         /// <summary>
-        /// Runs one command and turns any exception into a disconnect plus an error box. Callers
-        /// therefore never see the exception and go on to their ErrorResponse check.
+        /// Runs one command and turns any exception into a set ErrorResponse, a disconnect and an
+        /// error box. Callers therefore never see the exception and go on to their ErrorResponse
+        /// check.
         /// </summary>
         private void TS400DoCnfCommand(TS400Config.SubComandList TheCommand)
         {
@@ -249,6 +251,7 @@ namespace DS400Read
             }
             catch (Exception exception)
             {
+                this.ErrorResponse = true;
                 this.Disconnect();
                 MessageBox.Show(exception.Message, Properties.Resources.IOPortErrorStr, MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
@@ -383,7 +386,8 @@ namespace DS400Read
         /// Downloads the open station file into a new local file, one block per loop pass. State 1
         /// appends the block and continues, and state 3 appends the last block and stops. State 0
         /// reports the file as not found, and -1 or -2 stop on cancel or error. The pickers and
-        /// read button are locked for the whole run and unlocked at the end in every case.
+        /// read button are locked for the whole run and unlocked at the end in every case, the
+        /// read button only while still connected.
         /// </summary>
         private void DSReadTheFile()
         {
@@ -498,7 +502,7 @@ namespace DS400Read
             this.toolStripProgressBar1.Visible = false;
             this.toolStripStatusLabel1.Visible = false;
             this.toolStripStatusLabel2.Visible = false;
-            this.DsReadBtn.Enabled = true;
+            this.DsReadBtn.Enabled = !this.ConnectButton.Enabled;
             this.MonthBox.Enabled = true;
             this.YearUpDown1.Enabled = true;
         }
@@ -509,6 +513,7 @@ namespace DS400Read
 
         private void DSReadForm_FormClosing(object sender, FormClosingEventArgs e)
         {
+            this.Disconnect();
         }
 
         /// <summary>

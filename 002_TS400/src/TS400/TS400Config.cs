@@ -211,6 +211,9 @@ namespace TS400
                     case SubComandList.DSAirCountWrite:
                         DS_AIRCount.ToStream(Bus.TxWriter);
                         break;
+                    case SubComandList.DSGasCountWrite:
+                        DSGasCount.ToStream(Bus.TxWriter);
+                        break;
                     case SubComandList.DSTimeWrite:
                         DSTime.ActTime = DateTime.Now;
                         DSTime.ToStream(Bus.TxWriter);

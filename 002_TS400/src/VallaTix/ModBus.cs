@@ -12,8 +12,8 @@ namespace VallaTix
         private SerialCom MBPort;
         private string PortName;
         private System.Timers.Timer TimerTimeOut;
-        private bool fIsWork;
-        private bool fTimeOut;
+        private volatile bool fIsWork;
+        private volatile bool fTimeOut;
         private int f_TimeOutWait = 300;
         private int f_TimeOutUser = 0;
         private int f_DataTimeout;
@@ -100,10 +100,13 @@ namespace VallaTix
         private void OnTimeOutEvent(Object source, ElapsedEventArgs e)
         {
             TimerTimeOut.Stop();
-            if (fIsWork)
+            lock (this)
             {
-                fIsWork = false;		//'shut off loop
-                fTimeOut = true;
+                if (fIsWork)
+                {
+                    fIsWork = false;		//'shut off loop
+                    fTimeOut = true;
+                }
             }
         }
 
@@ -164,7 +167,11 @@ namespace VallaTix
                             if (RxChk == 0)		//final checksum OK
                             {
                                 TimerTimeOut.Stop();
-                                fIsWork = false;		//kills loop next cycle
+                                lock (this)
+                                {
+                                    fIsWork = false;		//kills loop next cycle
+                                    fTimeOut = false;		//the reply counts, even if the timer fired meanwhile
+                                }
                                 TimeOutUser = 0;
                                 nTry = 0;               //loops terminated
                             }

@@ -125,14 +125,15 @@ namespace VallaTix
                 // The fraction is rounded to the spare digits, and its text length minus the
                 // leading zero and separator gives the decimals it needs. For 12.34 there are
                 // three spare digits and the fraction rounds to 0.34, so two decimals are used,
-                // val becomes 1234 and shift becomes 2.
+                // val becomes 1234 and shift becomes 2. A fraction that rounds up to 1, as in
+                // 12.99999, uses no decimals and carries into val, which becomes 13.
                 if (len<fDigits)
                 {
                     add = fDigits - len;
                     if (Math.Round(dval, add) > 0)
                     {
                         valstr = Math.Round(dval, add).ToString("G");
-                        add = valstr.Length - 2;
+                        add = Math.Max(valstr.Length - 2, 0);
                     }
                     else
                         add = 0;
@@ -145,8 +146,7 @@ namespace VallaTix
 
                     dval = Math.Round(dval, 0);
 
-                    if (add > 0)
-                        val += (int)dval;
+                    val += (int)dval;
 
                     shift = add;
                 }

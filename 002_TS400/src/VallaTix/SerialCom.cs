@@ -120,7 +120,7 @@ namespace VallaTix
 				}
 				if (LastPort != null && LastPort.Length > 0)	//previous preferred SerialPort
 				{
-					Index = sCOMPorts.BinarySearch(LastPort);
+					Index = sCOMPorts.IndexOf(LastPort);
 					if (Index >= 0)
 					{
 						sCOMPorts.RemoveAt (Index);
