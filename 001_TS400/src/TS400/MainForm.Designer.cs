@@ -514,7 +514,7 @@ namespace TS400
             this.TabControl1.Name = "TabControl1";
             this.TabControl1.SelectedIndex = 0;
             this.toolTip1.SetToolTip(this.TabControl1, resources.GetString("TabControl1.ToolTip"));
-            this.TabControl1.Selecting += new System.Windows.Forms.TabControlCancelEventHandler(this.tabControl1_Selecting);
+            this.TabControl1.Selecting += new System.Windows.Forms.TabControlCancelEventHandler(this.TabControl1_Selecting);
             this.TabControl1.Selected += new System.Windows.Forms.TabControlEventHandler(this.TabControl1_Selected);
             this.TabControl1.Deselecting += new System.Windows.Forms.TabControlCancelEventHandler(this.TabControl1_Deselecting);
             // 
@@ -858,7 +858,7 @@ namespace TS400
             // 
             resources.ApplyResources(this.GasValueBox1, "GasValueBox1");
             this.GasValueBox1.Name = "GasValueBox1";
-            this.GasValueBox1.Validating += new System.ComponentModel.CancelEventHandler(this.textBox1_Validating);
+            this.GasValueBox1.Validating += new System.ComponentModel.CancelEventHandler(this.GasValueBox_Validating);
             // 
             // value6label
             // 

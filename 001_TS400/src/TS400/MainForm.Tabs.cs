@@ -172,7 +172,7 @@ namespace TS400
             e.Cancel = false;
         }
 
-        private void tabControl1_Selecting(object sender, TabControlCancelEventArgs e)
+        private void TabControl1_Selecting(object sender, TabControlCancelEventArgs e)
         {
             if (!IsConnect)
             {
@@ -190,7 +190,7 @@ namespace TS400
             switch (e.TabPage.Name)
             {
                 case "tabPageGenerally":
-                    ClearDataGemerally();
+                    ClearDataGenerally();
                     TS400DoCnfCommand(TS400Config.SubComandList.DSCnfRead);
                     if (!ErrorResponse)
                         TS400DoCnfCommand(TS400Config.SubComandList.DSServiceRead);
@@ -334,7 +334,7 @@ namespace TS400
             SendDataGas(bt);
         }
 
-        private void textBox1_Validating(object sender, CancelEventArgs e)
+        private void GasValueBox_Validating(object sender, CancelEventArgs e)
         {
             TextBox box;
 
@@ -433,7 +433,7 @@ namespace TS400
 
         private void FlowSetButton_Click(object sender, EventArgs e)
         {
-            DS400.DS_Flow.PWMSart = (ushort)StartPWMBox.Value;
+            DS400.DS_Flow.PWMStart = (ushort)StartPWMBox.Value;
             DS400.DS_Flow.PWMMax = (ushort)MaxPWMBox.Value;
             DS400.DS_Flow.desired = (byte)TargetValueBox.Value;
             DS400.DS_Flow.FlowTimer = (ushort)FlowTimerBox.Value;
@@ -494,7 +494,7 @@ namespace TS400
                     NewIdBox.Value != DS400.DS_Config.ID;
         }
 
-        private void ClearDataGemerally()
+        private void ClearDataGenerally()
         {
             AlisNametextBox.Clear();
             FirmwaretextBox.Clear();

@@ -300,7 +300,7 @@ namespace TS400
                     break;
                 case TS400Config.SubComandList.DSFlowWrite:
                 case TS400Config.SubComandList.DSFlowRead:
-                    StartPWMBox.Value = DS400.DS_Flow.PWMSart;
+                    StartPWMBox.Value = DS400.DS_Flow.PWMStart;
                     MaxPWMBox.Value = DS400.DS_Flow.PWMMax;
                     TargetValueBox.Value = DS400.DS_Flow.desired;
                     FlowTimerBox.Value = DS400.DS_Flow.FlowTimer;

@@ -529,7 +529,7 @@ namespace DS400Read
         /// choice. The button is disabled while connected, so the folder cannot change during a
         /// session.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void DataDirSearchBtn_Click(object sender, EventArgs e)
         {
             this.DataDirFolderBrowserDialog.SelectedPath = Properties.Settings.Default.DataDirectory;
             this.DataDirFolderBrowserDialog.RootFolder = Environment.SpecialFolder.MyComputer;
@@ -602,7 +602,7 @@ namespace DS400Read
             this.DataDirSearchBtn.Image = Properties.Resources.btn_search_down;
             this.DataDirSearchBtn.Name = "DataDirSearchBtn";
             this.DataDirSearchBtn.UseVisualStyleBackColor = true;
-            this.DataDirSearchBtn.Click += new EventHandler(this.button1_Click);
+            this.DataDirSearchBtn.Click += new EventHandler(this.DataDirSearchBtn_Click);
             resources.ApplyResources(this.label4, "label4");
             this.label4.Name = "label4";
             resources.ApplyResources(this.label3, "label3");

@@ -175,19 +175,17 @@ namespace TS400
             }
             set
             {
-                byte[] Array;
-                Array = Encoding.Default.GetBytes(value);
+                byte[] NameBytes = Encoding.Default.GetBytes(value);
                 // Longer names are cut after nine encoded bytes, and shorter ones are padded with
                 // zeros so no old characters remain.
                 for (int i = 0; i < (DSNameLength-1); i++)
                 {
-                    if (i >= Array.Length)
+                    if (i >= NameBytes.Length)
                         f_DSName[i] = 0;
                     else
-                        f_DSName[i] = Array[i];
+                        f_DSName[i] = NameBytes[i];
                 }
                 f_DSName[DSNameLength - 1] = 0;
-                Array = null;
             }
         }
 
@@ -341,7 +339,7 @@ namespace TS400
         /// Holds the leading byte read by FromStream. No property exposes it, and ToStream always
         /// writes 0 in its place.
         /// </summary>
-        private byte x;
+        private byte f_NIU;
         
         UInt16 f_PWMMax;
         UInt16 f_PWMStart;
@@ -356,7 +354,7 @@ namespace TS400
             set { f_PWMMax = value; }
         }
 
-        public UInt16 PWMSart
+        public UInt16 PWMStart
         {
             get { return f_PWMStart; }
             set { f_PWMStart = value; }
@@ -389,8 +387,8 @@ namespace TS400
         public void ToStream(System.IO.BinaryWriter bWrite)
         {
             
-            x = 0;
-            bWrite.Write(x);
+            f_NIU = 0;
+            bWrite.Write(f_NIU);
             bWrite.Write(f_PWMMax);
             bWrite.Write(f_PWMStart);
             bWrite.Write(f_desired);
@@ -401,7 +399,7 @@ namespace TS400
 
         public void FromStream(System.IO.BinaryReader bRead)
         {
-            x = bRead.ReadByte();
+            f_NIU = bRead.ReadByte();
             f_PWMMax = bRead.ReadUInt16();
             f_PWMStart = bRead.ReadUInt16();
             f_desired = bRead.ReadUInt16();
