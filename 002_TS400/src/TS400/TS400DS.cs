@@ -8,25 +8,25 @@ namespace TS400
 	class DSGASComponent
 	{
 
-		private byte f_ga = 0;
-		private byte f_ge = 0;
+		private byte f_GasTyp = 0;
+		private byte f_GasUnit = 0;
 		private sbyte f_pot = 0;
 		private short f_value = 0;
-		private byte f_NIU = 7;
+		private byte f_GasFlags = 7;
 		GasList gaslist = new GasList();
 
 		public byte GasTyp
 		{
-			get { return f_ga; }
+			get { return f_GasTyp; }
 			set
 			{
-				f_ga = value;
-				if (f_ga == 0)
+				f_GasTyp = value;
+				if (f_GasTyp == 0)
 				{
-					f_ge = 0;
+					f_GasUnit = 0;
 					f_pot = 0;
 					f_value = 0;
-					f_NIU = 7;
+					f_GasFlags = 7;
 				}
 			}
 		}
@@ -39,11 +39,11 @@ namespace TS400
 
 		public byte GasUnit
 		{
-			get { return f_ge; }
+			get { return f_GasUnit; }
 			set
 			{
-				f_ge = value;
-				if (f_ge == 0) GasTyp= 0;
+				f_GasUnit = value;
+				if (f_GasUnit == 0) GasTyp= 0;
 			}
 		}
 		public sbyte GasPot
@@ -67,20 +67,20 @@ namespace TS400
 		}
 		public byte GasFlags
 		{
-			get { return f_NIU; }
-			set { f_NIU= value; }
+			get { return f_GasFlags; }
+			set { f_GasFlags= value; }
 		}
 		public bool GasBump
 		{
 			get
 			{
 				if ((GasTyp == 0) | (GasUnit == 0)) return false;
-				return ((f_NIU & 0x01) != 0x01);
+				return ((f_GasFlags & 0x01) != 0x01);
 			}
 			set
 			{
-				f_NIU |= 0x01;
-				if (value) f_NIU &= 0xfe;
+				f_GasFlags |= 0x01;
+				if (value) f_GasFlags &= 0xfe;
 			}
 		}
 		public bool GasCal
@@ -88,12 +88,12 @@ namespace TS400
 			get
 			{
 				if ((GasTyp == 0) | (GasUnit == 0)) return false;
-				return ((f_NIU & 0x02) != 0x02);
+				return ((f_GasFlags & 0x02) != 0x02);
 			}
 			set
 			{
-				f_NIU |= 0x02;
-				if (value) f_NIU &= 0xFD;
+				f_GasFlags |= 0x02;
+				if (value) f_GasFlags &= 0xFD;
 			}
 		}
 		public bool GasZpt
@@ -101,32 +101,32 @@ namespace TS400
 			get
 			{
 				if ((GasTyp == 0) | (GasUnit == 0)) return false;
-				return ((f_NIU & 0x04) != 0x04);
+				return ((f_GasFlags & 0x04) != 0x04);
 			}
 			set
 			{
-				f_NIU |= 0x04;
-				if (value) f_NIU &= 0xfb;
+				f_GasFlags |= 0x04;
+				if (value) f_GasFlags &= 0xfb;
 			}
 		}
 
 			public void ToStream(BinaryWriter bWrite)
 			{
-			bWrite.Write(f_ga);
+			bWrite.Write(f_GasTyp);
 
-			bWrite.Write(f_ge);
+			bWrite.Write(f_GasUnit);
 			bWrite.Write(f_pot);
 			bWrite.Write(f_value);
-			bWrite.Write(f_NIU);
+			bWrite.Write(f_GasFlags);
 		}
 
 		public void FromStream(BinaryReader bRead)
 		{
-			f_ga = bRead.ReadByte();
-			f_ge = bRead.ReadByte();
+			f_GasTyp = bRead.ReadByte();
+			f_GasUnit = bRead.ReadByte();
 			f_pot = bRead.ReadSByte();
 			f_value = bRead.ReadInt16();
-			f_NIU = bRead.ReadByte();
+			f_GasFlags = bRead.ReadByte();
 		}
 	}
 
@@ -140,7 +140,7 @@ namespace TS400
 		private DSGASComponent[] DSGAS = new DSGASComponent[MaxGasDef];
 		private byte f_BottleHoseLength = 2;
 		private byte f_GasCount = 0;
-		private byte f_NIU = 0;
+		private byte f_Flags = 0;
 		private byte f_NIU1 = 0;
 
 		public DSGasBottle()
@@ -166,7 +166,6 @@ namespace TS400
 					else f_GasID[i] = 0;
 				}
 				f_GasID[MaxGasIdLength - 1] = 0;
-				temp = null;
 			}
 		}
 		public int BottleHoseLength
@@ -197,17 +196,17 @@ namespace TS400
 			for (int i = 0; i < MaxGasDef; i++) DSGAS[i].GasTyp = 0;
 			f_BottleHoseLength = 2;
 			f_GasCount = 0;
-			f_NIU = 0;
+			f_Flags = 0;
 			f_NIU1 = 0;
 			GasIdStr = "-default-";
 		}
 		public bool PreSwitch
 		{
-			get { return ((f_NIU & 0x01) == 0x01); }
+			get { return ((f_Flags & 0x01) == 0x01); }
 			set
 			{
-				f_NIU &= 0xfe;
-				if (value) f_NIU |= 0x01;
+				f_Flags &= 0xfe;
+				if (value) f_Flags |= 0x01;
 			}
 		}
 
@@ -216,7 +215,7 @@ namespace TS400
 			bWrite.Write(f_GasID);
 			bWrite.Write(f_BottleHoseLength);
 			bWrite.Write(f_GasCount);
-			bWrite.Write(f_NIU);
+			bWrite.Write(f_Flags);
 			bWrite.Write(f_NIU1);
 			for (int i = 0; i < MaxGasDef; i++) DSGAS[i].ToStream(bWrite);
 		}
@@ -225,7 +224,7 @@ namespace TS400
 			f_GasID = bRead.ReadBytes(MaxGasIdLength);
 			f_BottleHoseLength = bRead.ReadByte();
 			f_GasCount = bRead.ReadByte();
-			f_NIU = bRead.ReadByte();
+			f_Flags = bRead.ReadByte();
 			f_NIU1 = bRead.ReadByte();
 			for (int i = 0; i < MaxGasDef; i++) DSGAS[i].FromStream(bRead);
 		}
@@ -451,7 +450,7 @@ namespace TS400
 		private byte f_Charge400;
 		private byte f_ChargePump;
 		private byte f_D13Green;
-		private byte f_D13Read;
+		private byte f_D13Red;
 		private byte f_Pump;
 		private byte f_OptSen;
 		private byte f_PreSen;
@@ -475,7 +474,7 @@ namespace TS400
 			f_Charge400 = bRead.ReadByte();
 			f_ChargePump = bRead.ReadByte();
 			f_D13Green = bRead.ReadByte();
-			f_D13Read = bRead.ReadByte();
+			f_D13Red = bRead.ReadByte();
 			f_Pump = bRead.ReadByte();
 			f_OptSen = bRead.ReadByte();
 			f_PreSen = bRead.ReadByte();
@@ -511,7 +510,7 @@ namespace TS400
 
 		public bool D13Green { get { return (f_D13Green != 0); } }
 
-		public bool D13Red { get { return (f_D13Read != 0); } }
+		public bool D13Red { get { return (f_D13Red != 0); } }
 
 		public bool Pump { get { return (f_Pump != 0); } }
 
@@ -598,7 +597,6 @@ namespace TS400
 					else fFN_Buffer[i] = 0;
 				}
 				fFN_Buffer[MaxFileNameLen - 1] = 0;
-				temp = null;
 				fstate = 2;
 			}
 		}
