@@ -89,8 +89,7 @@ namespace TS400
         /// <returns></returns>
         public int GetGasListIDX(byte aGasno)
         {
-            int i = AGasList.FindIndex(AGasdef => AGasdef.TalneZoGasno == aGasno);
-            return i;
+            return AGasList.FindIndex(AGasdef => AGasdef.TalneZoGasno == aGasno);
         }
 
         public int GasListCount

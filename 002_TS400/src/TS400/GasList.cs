@@ -55,8 +55,7 @@ namespace TS400
 
          public int GetGasListIDX(byte aGasno)
          {
-             int Idx = AGasList.FindIndex(AGasdef => (AGasdef.TalneZoGasno == aGasno));
-             return Idx;
+             return AGasList.FindIndex(AGasdef => (AGasdef.TalneZoGasno == aGasno));
          }
 
          public int GasListCount

@@ -249,97 +249,97 @@ namespace TS400
                         break;
                     case SubComandList.DSDeviceDebugEnd:
                         Bus.TxWriter.Seek(-1, System.IO.SeekOrigin.Current);
-                        Bus.TxWriter.Write((byte)20);
+                        Bus.TxWriter.Write((byte)SubComandList.DSDeviceDebugStart);
                         Bus.TxWriter.Write((byte)0);
                         Bus.TimeOutUser = 4000;
                         break;
                     case SubComandList.DSDebugValveOn:
                         Bus.TxWriter.Seek(-1, System.IO.SeekOrigin.Current);
-                        Bus.TxWriter.Write((byte)22); 
+                        Bus.TxWriter.Write((byte)SubComandList.DSDebugCMWrite); 
                         Bus.TxWriter.Write((byte)1);
                         break;
                     case SubComandList.DSDebugValveOFF:
                         Bus.TxWriter.Seek(-1, System.IO.SeekOrigin.Current);
-                        Bus.TxWriter.Write((byte)22);
+                        Bus.TxWriter.Write((byte)SubComandList.DSDebugCMWrite);
                         Bus.TxWriter.Write((byte)2);
                         break;
                     case SubComandList.DSDebugLoader1ON:
                         Bus.TxWriter.Seek(-1, System.IO.SeekOrigin.Current);
-                        Bus.TxWriter.Write((byte)22);
+                        Bus.TxWriter.Write((byte)SubComandList.DSDebugCMWrite);
                         Bus.TxWriter.Write((byte)5);
                         break;
                     case SubComandList.DSDebugLoader1OFF:
                         Bus.TxWriter.Seek(-1, System.IO.SeekOrigin.Current);
-                        Bus.TxWriter.Write((byte)22);
+                        Bus.TxWriter.Write((byte)SubComandList.DSDebugCMWrite);
                         Bus.TxWriter.Write((byte)6);
                         break;
                     case SubComandList.DSDebugLoader2ON:
                         Bus.TxWriter.Seek(-1, System.IO.SeekOrigin.Current);
-                        Bus.TxWriter.Write((byte)22);
+                        Bus.TxWriter.Write((byte)SubComandList.DSDebugCMWrite);
                         Bus.TxWriter.Write((byte)3);
                         break;
                     case SubComandList.DSDebugLoader2OFF:
                         Bus.TxWriter.Seek(-1, System.IO.SeekOrigin.Current);
-                        Bus.TxWriter.Write((byte)22);
+                        Bus.TxWriter.Write((byte)SubComandList.DSDebugCMWrite);
                         Bus.TxWriter.Write((byte)4);
                         break;
                    case SubComandList.DSDebugLEDGreenON:
                         Bus.TxWriter.Seek(-1, System.IO.SeekOrigin.Current);
-                        Bus.TxWriter.Write((byte)22); 
+                        Bus.TxWriter.Write((byte)SubComandList.DSDebugCMWrite); 
                         Bus.TxWriter.Write((byte)7);
                     break;
                     case SubComandList.DSDebugLEDGreenOFF:
                         Bus.TxWriter.Seek(-1, System.IO.SeekOrigin.Current);
-                        Bus.TxWriter.Write((byte)22); 
+                        Bus.TxWriter.Write((byte)SubComandList.DSDebugCMWrite); 
                         Bus.TxWriter.Write((byte)8);
                    break;
                    case SubComandList.DSDebugLEDRedOn:
                         Bus.TxWriter.Seek(-1, System.IO.SeekOrigin.Current);
-                        Bus.TxWriter.Write((byte)22); 
+                        Bus.TxWriter.Write((byte)SubComandList.DSDebugCMWrite); 
                         Bus.TxWriter.Write((byte)9);
                     break;
                     case SubComandList.DSDebugLEDRedOff:
                         Bus.TxWriter.Seek(-1, System.IO.SeekOrigin.Current);
-                        Bus.TxWriter.Write((byte)22); 
+                        Bus.TxWriter.Write((byte)SubComandList.DSDebugCMWrite); 
                         Bus.TxWriter.Write((byte)10);
                     break;
                     case SubComandList.DSDebugFlowAdjust:
                         Bus.TxWriter.Seek(-1, System.IO.SeekOrigin.Current);
-                        Bus.TxWriter.Write((byte)22); 
+                        Bus.TxWriter.Write((byte)SubComandList.DSDebugCMWrite); 
                         Bus.TxWriter.Write((byte)14);
                     break;
                     case SubComandList.DSDebugHornTest:
                         Bus.TxWriter.Seek(-1, System.IO.SeekOrigin.Current);
-                        Bus.TxWriter.Write((byte)22); 
+                        Bus.TxWriter.Write((byte)SubComandList.DSDebugCMWrite); 
                         Bus.TxWriter.Write((byte)11);
                     break;
                     case SubComandList.DSDebugGSValveOFF:
                         Bus.TxWriter.Seek(-1, System.IO.SeekOrigin.Current);
-                        Bus.TxWriter.Write((byte)22); 
+                        Bus.TxWriter.Write((byte)SubComandList.DSDebugCMWrite); 
                         Bus.TxWriter.Write((byte)13);
                         Bus.TxWriter.Write((byte)0);
                     break;
                     case SubComandList.DSDebugGsValve1ON:
                         Bus.TxWriter.Seek(-1, System.IO.SeekOrigin.Current);
-                        Bus.TxWriter.Write((byte)22);
+                        Bus.TxWriter.Write((byte)SubComandList.DSDebugCMWrite);
                         Bus.TxWriter.Write((byte)13);
                         Bus.TxWriter.Write((byte)1);
                     break;
                     case SubComandList.DSDebugGsValve2ON:
                         Bus.TxWriter.Seek(-1, System.IO.SeekOrigin.Current);
-                        Bus.TxWriter.Write((byte)22);
+                        Bus.TxWriter.Write((byte)SubComandList.DSDebugCMWrite);
                         Bus.TxWriter.Write((byte)13);
                         Bus.TxWriter.Write((byte)2);
                     break;
                     case SubComandList.DSDebugGsValve3ON:
                         Bus.TxWriter.Seek(-1, System.IO.SeekOrigin.Current);
-                        Bus.TxWriter.Write((byte)22);
+                        Bus.TxWriter.Write((byte)SubComandList.DSDebugCMWrite);
                         Bus.TxWriter.Write((byte)13);
                         Bus.TxWriter.Write((byte)3);
                     break;
                     case SubComandList.DSDebugGsValve4ON:
                         Bus.TxWriter.Seek(-1, System.IO.SeekOrigin.Current);
-                        Bus.TxWriter.Write((byte)22);
+                        Bus.TxWriter.Write((byte)SubComandList.DSDebugCMWrite);
                         Bus.TxWriter.Write((byte)13);
                         Bus.TxWriter.Write((byte)4);
                     break;                    

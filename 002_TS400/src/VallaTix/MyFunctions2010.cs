@@ -178,8 +178,6 @@ namespace VallaTix
                 }
                 else
                     fValStr = Math.Round(dval, dzp).ToString("G");
-
-                return;
             }
         }
     }
@@ -197,34 +195,29 @@ namespace VallaTix
         public static DateTime ToDateTime(uint Sek)
         {
             DateTime StartCal = new DateTime(1980, 1, 1, 0, 0, 0);
-            DateTime WinCal = StartCal.AddSeconds(Sek);
-            return WinCal;
+            return StartCal.AddSeconds(Sek);
         }
         //Konvertiert Windows-Zeit in Sekunden seit 1.1.1980
         public static uint SysTimeSek()
         {
-            DateTime WinDateTime = DateTime.Now;
-            return ToSek(WinDateTime);
+            return ToSek(DateTime.Now);
         }
         //Konvertiert Winkalender in Datum seit 1.1.1980   
         public static UInt16 DateOnly(DateTime WinDateTime)
         {
             // Whole days, truncated: 1980-01-02 12:00 is 129600 seconds, which is day 1.
-            UInt16 ADate = (UInt16)(ToSek(WinDateTime)/(UInt32)(24*60*60));
-            return (ADate);
+            return (UInt16)(ToSek(WinDateTime) / (24 * 60 * 60));
         }
         //Konvertiert Sekunden in Datum seit 1.1.1980   
         public static UInt16 DateOnly(uint Sek)
         {
-            UInt16 ADate = (UInt16)(Sek / (UInt32)(24 * 60 * 60));
-            return (ADate);
+            return (UInt16)(Sek / (24 * 60 * 60));
         }
         // Konvertiert Datum seit 1.1.1980 in Winkalender-Zeit
         public static DateTime DateToDateTime(UInt16 ADate)
         {
             // The result is always midnight of that day, and the multiplication is done in UInt32.
-            DateTime WDate = ToDateTime((UInt32)ADate * (UInt32)(24 * 60 * 60));
-            return WDate;
+            return ToDateTime((UInt32)ADate * (24 * 60 * 60));
         }
     }
 }
