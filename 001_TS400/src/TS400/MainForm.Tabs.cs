@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Diagnostics;
-using TS400;
 using VallaTix;
 
 namespace TS400
@@ -13,7 +12,7 @@ namespace TS400
         private void MainForm_Load(object sender, EventArgs e)
         {
             PortComboBox.Items.Clear();
-            PortComboBox.Items.AddRange(VallaTix.SerialCom.FillPortList(0, Properties.Settings1.Default.LastPort));
+            PortComboBox.Items.AddRange(VallaTix.SerialCom.FillPortList((byte)SerialCom.USBIDNo.GfGRS485, Properties.Settings1.Default.LastPort));
 
             if (PortComboBox.Items.Count > 0)
                 PortComboBox.SelectedIndex = 0;
@@ -336,9 +335,7 @@ namespace TS400
 
         private void GasValueBox_Validating(object sender, CancelEventArgs e)
         {
-            TextBox box;
-
-            box = (System.Windows.Forms.TextBox)sender;
+            TextBox box = (TextBox)sender;
             if (box.Text.Length > 0)
             {
                 ValPot.StrOrg = box.Text;
@@ -366,8 +363,8 @@ namespace TS400
             else
                 bt = 3;
 
-            znp = bt * 6;
-            for (i = 0; i < 6; i++)
+            znp = bt * DSGasBottle.MaxGasDef;
+            for (i = 0; i < DSGasBottle.MaxGasDef; i++)
             {
                 GACombos[znp + i].SelectedIndex = 0;
                 GECombos[znp + i].SelectedIndex = 0;
@@ -453,7 +450,7 @@ namespace TS400
             SerialNoTextBox.Text = DS400.DS_Config.Serialno_Str;
             dateTimePicker1.Value = DS400.DS_Config.Prd_Date_WIN;
 
-            NewIdBox.Value = (decimal)DS400.DS_Config.ID;
+            NewIdBox.Value = DS400.DS_Config.ID;
 
             if (ConnectIDBox.Value != NewIdBox.Value)
             {
@@ -512,32 +509,32 @@ namespace TS400
             switch (Bt)
             {
                 case 1:
-                    GasBottleBox.Text = (String)DS400[bt].GasIdStr;
+                    GasBottleBox.Text = DS400[bt].GasIdStr;
                     GasHoseLength.Value = DS400[bt].BottleHoseLength;
                     GasBtlPreSwitch.Checked = DS400[bt].PreSwitch;
                     break;
                 case 2:
-                    GasBottleBox2.Text = (String)DS400[bt].GasIdStr;
+                    GasBottleBox2.Text = DS400[bt].GasIdStr;
                     GasHoseLength2.Value = DS400[bt].BottleHoseLength;
                     GasBtlPreSwitch2.Checked = DS400[bt].PreSwitch;
                     break;
                 case 3:
-                    GasBottleBox3.Text = (String)DS400[bt].GasIdStr;
+                    GasBottleBox3.Text = DS400[bt].GasIdStr;
                     GasHoseLength3.Value = DS400[bt].BottleHoseLength;
                     GasBtlPreSwitch3.Checked = DS400[bt].PreSwitch;
                     break;
                 case 4:
-                    GasBottleBox4.Text = (String)DS400[bt].GasIdStr;
+                    GasBottleBox4.Text = DS400[bt].GasIdStr;
                     GasHoseLength4.Value = DS400[bt].BottleHoseLength;
                     GasBtlPreSwitch4.Checked = DS400[bt].PreSwitch;
                     break;
             }
 
-            znp = bt * 6;
-            for (i = 0; i < 6; i++)
+            znp = bt * DSGasBottle.MaxGasDef;
+            for (i = 0; i < DSGasBottle.MaxGasDef; i++)
             {
-                GACombos[znp + i].SelectedIndex = (int)DS400[bt][i].GasListIDX;
-                GECombos[znp + i].SelectedIndex = (int)DS400[bt][i].GasUnit;
+                GACombos[znp + i].SelectedIndex = DS400[bt][i].GasListIDX;
+                GECombos[znp + i].SelectedIndex = DS400[bt][i].GasUnit;
                 VLBoxen[znp + i].Text = DS400[bt][i].GasValueStr;
                 BTBoxen[znp + i].Checked = DS400[bt][i].GasBump;
                 CALBoxen[znp + i].Checked = DS400[bt][i].GasCal;
@@ -546,20 +543,19 @@ namespace TS400
 
         private void SendDataGas(int Bt)
         {
-            int bt = Bt - 1, znp = bt * 6;
+            int bt = Bt - 1, znp = bt * DSGasBottle.MaxGasDef;
             int i, j;
 
             DS400[bt].ClearBottle();
 
             j = 0;
-            for (i = 0; i < 6; i++)
+            for (i = 0; i < DSGasBottle.MaxGasDef; i++)
             {
                 if (GACombos[znp + i].SelectedIndex != 0 && GECombos[znp + i].SelectedIndex != 0)
                 { 
                     ValPot.StrOrg = VLBoxen[znp + i].Text;
                     if (ValPot.Error == false)
                     {
-                        DS400[bt][j].GasPot = (sbyte)ValPot.pot;
                         DS400[bt][j].GasPot = (sbyte)ValPot.pot;
                         DS400[bt][j].GasValue = (short)ValPot.IntVal;
                         DS400[bt][j].GasListIDX = GACombos[znp + i].SelectedIndex;
@@ -579,28 +575,28 @@ namespace TS400
             switch (bt)
             {
                 case 1:
-                    DS400[bt].GasCount = (byte)j;
+                    DS400[bt].GasCount = j;
                     DS400[bt].BottleHoseLength = (byte)GasHoseLength2.Value;
                     DS400[bt].GasIdStr = GasBottleBox2.Text;
                     DS400[bt].PreSwitch = GasBtlPreSwitch2.Checked;
                     TS400DoCnfCommand(TS400Config.SubComandList.DSGasWrite2);
                     break;
                 case 2:
-                    DS400[bt].GasCount = (byte)j;
+                    DS400[bt].GasCount = j;
                     DS400[bt].BottleHoseLength = (byte)GasHoseLength3.Value;
                     DS400[bt].GasIdStr = GasBottleBox3.Text;
                     DS400[bt].PreSwitch = GasBtlPreSwitch3.Checked;
                     TS400DoCnfCommand(TS400Config.SubComandList.DSGasWrite3);
                     break;
                 case 3:
-                    DS400[bt].GasCount = (byte)j;
+                    DS400[bt].GasCount = j;
                     DS400[bt].BottleHoseLength = (byte)GasHoseLength4.Value;
                     DS400[bt].GasIdStr = GasBottleBox4.Text;
                     DS400[bt].PreSwitch = GasBtlPreSwitch4.Checked;
                     TS400DoCnfCommand(TS400Config.SubComandList.DSGasWrite4);
                     break;
                 default:
-                    DS400[bt].GasCount = (byte)j;
+                    DS400[bt].GasCount = j;
                     DS400[bt].BottleHoseLength = (byte)GasHoseLength.Value;
                     DS400[bt].GasIdStr = GasBottleBox.Text;
                     DS400[bt].PreSwitch = GasBtlPreSwitch.Checked;
@@ -613,38 +609,38 @@ namespace TS400
         {
             Boolean ret = false;
             int bt = Bt - 1;
-            int znp = bt * 6;
+            int znp = bt * DSGasBottle.MaxGasDef;
             int i;
 
             switch (Bt)
             {
                 case 1:
-                    ret = GasBottleBox.Text != (String)DS400[bt].GasIdStr ||
+                    ret = GasBottleBox.Text != DS400[bt].GasIdStr ||
                           GasHoseLength.Value != DS400[bt].BottleHoseLength ||
                           GasBtlPreSwitch.Checked != DS400[bt].PreSwitch;
                     break;
                 case 2:
-                    ret = GasBottleBox2.Text != (String)DS400[bt].GasIdStr ||
+                    ret = GasBottleBox2.Text != DS400[bt].GasIdStr ||
                           GasHoseLength2.Value != DS400[bt].BottleHoseLength ||
                           GasBtlPreSwitch2.Checked != DS400[bt].PreSwitch;
                     break;
                 case 3:
-                    ret = GasBottleBox3.Text != (String)DS400[bt].GasIdStr ||
+                    ret = GasBottleBox3.Text != DS400[bt].GasIdStr ||
                           GasHoseLength3.Value != DS400[bt].BottleHoseLength ||
                           GasBtlPreSwitch3.Checked != DS400[bt].PreSwitch;
                     break;
                 case 4:
-                    ret = GasBottleBox4.Text != (String)DS400[bt].GasIdStr ||
+                    ret = GasBottleBox4.Text != DS400[bt].GasIdStr ||
                           GasHoseLength4.Value != DS400[bt].BottleHoseLength ||
                           GasBtlPreSwitch4.Checked != DS400[bt].PreSwitch;
                     break;
             }
 
-            for (i = 0; i < 6; i++)
+            for (i = 0; i < DSGasBottle.MaxGasDef; i++)
             {
-                ret |= GACombos[znp + i].SelectedIndex != (int)DS400[bt][i].GasListIDX ||
-                        GECombos[znp + i].SelectedIndex != (int)DS400[bt][i].GasUnit ||
-                        VLBoxen[znp + i].Text != (String)DS400[bt][i].GasValueStr ||
+                ret |= GACombos[znp + i].SelectedIndex != DS400[bt][i].GasListIDX ||
+                        GECombos[znp + i].SelectedIndex != DS400[bt][i].GasUnit ||
+                        VLBoxen[znp + i].Text != DS400[bt][i].GasValueStr ||
                     BTBoxen[znp + i].Checked != DS400[bt][i].GasBump ||
                     CALBoxen[znp + i].Checked != DS400[bt][i].GasCal;
             }
@@ -654,7 +650,7 @@ namespace TS400
 
         private void ClearDataGas(int Bt)
         {
-            int znp = (Bt - 1) * 6, i;
+            int znp = (Bt - 1) * DSGasBottle.MaxGasDef, i;
 
             switch (Bt)
             {
@@ -682,7 +678,7 @@ namespace TS400
                     return;
             }
 
-            for (i = 0; i < 6; i++)
+            for (i = 0; i < DSGasBottle.MaxGasDef; i++)
             {
                 GACombos[znp + i].SelectedIndex = 0;
                 GECombos[znp + i].SelectedIndex = 0;
@@ -775,11 +771,11 @@ namespace TS400
 
         private void SetDataTiming()
         {
-            BumptestTimeBox.Value = (decimal)DS400.DS_Flush.BumpTime;
-            RinsingBumpBox.Value = (decimal)DS400.DS_Flush.BumpFlush;
-            PreparZPBox.Value = (decimal)DS400.DS_Flush.ZPFlush;
-            PreparCALBox.Value = (decimal)DS400.DS_Flush.CALFlush;
-            RinsingCALBox.Value = (decimal)DS400.DS_Flush.Flush;
+            BumptestTimeBox.Value = DS400.DS_Flush.BumpTime;
+            RinsingBumpBox.Value = DS400.DS_Flush.BumpFlush;
+            PreparZPBox.Value = DS400.DS_Flush.ZPFlush;
+            PreparCALBox.Value = DS400.DS_Flush.CALFlush;
+            RinsingCALBox.Value = DS400.DS_Flush.Flush;
 
             NoTimeCheck.Checked = DS400.DS_Flush.TNix;
             T50Check.Checked = DS400.DS_Flush.T50;
@@ -806,11 +802,11 @@ namespace TS400
 
         private bool CheckDataTiming()
         {
-            return BumptestTimeBox.Value != (decimal)DS400.DS_Flush.BumpTime ||
-                   RinsingBumpBox.Value != (decimal)DS400.DS_Flush.BumpFlush ||
-                   PreparZPBox.Value != (decimal)DS400.DS_Flush.ZPFlush ||
-                   PreparCALBox.Value != (decimal)DS400.DS_Flush.CALFlush ||
-                   RinsingCALBox.Value != (decimal)DS400.DS_Flush.Flush ||
+            return BumptestTimeBox.Value != DS400.DS_Flush.BumpTime ||
+                   RinsingBumpBox.Value != DS400.DS_Flush.BumpFlush ||
+                   PreparZPBox.Value != DS400.DS_Flush.ZPFlush ||
+                   PreparCALBox.Value != DS400.DS_Flush.CALFlush ||
+                   RinsingCALBox.Value != DS400.DS_Flush.Flush ||
                    NoTimeCheck.Checked != DS400.DS_Flush.TNix ||
                    T50Check.Checked != DS400.DS_Flush.T50 ||
                    T90Check.Checked != DS400.DS_Flush.T90;
@@ -831,8 +827,8 @@ namespace TS400
 
         private void SetDataCalBumpAlarm()
         {
-            BUMPAlmDayBox.Value = (decimal)DS400.DS_Flags.DeltaBumpDays;
-            CALAlmDayBox.Value = (decimal)DS400.DS_Flags.DeltaCalDays;
+            BUMPAlmDayBox.Value = DS400.DS_Flags.DeltaBumpDays;
+            CALAlmDayBox.Value = DS400.DS_Flags.DeltaCalDays;
             SetCalBumpBox.Checked = DS400.DS_Flags.ActivateBumpAlarm;
             DisCalBumpBox.Checked = DS400.DS_Flags.BumpAlarmOff;
             TimeToDeviceBox.Checked = DS400.DS_Flags.TimeToDevice;
@@ -854,8 +850,8 @@ namespace TS400
 
         private bool CheckDataCalBumpAlarm()
         {
-            return BUMPAlmDayBox.Value != (decimal)DS400.DS_Flags.DeltaBumpDays ||
-                   CALAlmDayBox.Value != (decimal)DS400.DS_Flags.DeltaCalDays ||
+            return BUMPAlmDayBox.Value != DS400.DS_Flags.DeltaBumpDays ||
+                   CALAlmDayBox.Value != DS400.DS_Flags.DeltaCalDays ||
                    SetCalBumpBox.Checked != DS400.DS_Flags.ActivateBumpAlarm ||
                    DisCalBumpBox.Checked != DS400.DS_Flags.BumpAlarmOff ||
                    TimeToDeviceBox.Checked != DS400.DS_Flags.TimeToDevice ||
