@@ -78,7 +78,7 @@ namespace DS400Read
             // and the value is saved so later runs reuse it.
             if ((Properties.Settings.Default.DataDirectory == null) || (Properties.Settings.Default.DataDirectory.Length == 0))
             {
-                Properties.Settings.Default.DataDirectory = System.Environment.GetFolderPath(Environment.SpecialFolder.CommonDocuments) + @"\TalneZo\DS(TS)400"; ;
+                Properties.Settings.Default.DataDirectory = System.Environment.GetFolderPath(Environment.SpecialFolder.CommonDocuments) + @"\TalneZo\DS(TS)400";
                 Properties.Settings.Default.Save();
             }
             if (!Directory.Exists(Properties.Settings.Default.DataDirectory))
@@ -88,7 +88,7 @@ namespace DS400Read
             this.PortComboBox.Items.Clear();
             // The list is rebuilt from SerialCom with the saved LastPort passed in; the first
             // entry is selected only when at least one port is returned.
-            this.PortComboBox.Items.AddRange(SerialCom.FillPortList(0, Properties.Settings.Default.LastPort));
+            this.PortComboBox.Items.AddRange(SerialCom.FillPortList((byte)SerialCom.USBIDNo.GfGRS485, Properties.Settings.Default.LastPort));
             if (this.PortComboBox.Items.Count > 0)
             {
                 this.PortComboBox.SelectedIndex = 0;
@@ -101,8 +101,9 @@ namespace DS400Read
 
         /// <summary>
         /// Opens the form on a given year and a month from 1 to 12. With TS400 true, the port list
-        /// is built with 3 instead of 0, and the client ID is fixed at 1 and hidden. This
-        /// constructor does not create the data directory; DSReadTheFile creates it before writing.
+        /// puts the IR adapter's port first instead of the RS485 adapter's, and the client ID is
+        /// fixed at 1 and hidden. This constructor does not create the data directory;
+        /// DSReadTheFile creates it before writing.
         /// </summary>
         public DSReadForm(int AYear, int AMonth, bool TS400)
         {
@@ -110,11 +111,11 @@ namespace DS400Read
             this.PortComboBox.Items.Clear();
             if (TS400)
             {
-                this.PortComboBox.Items.AddRange(SerialCom.FillPortList(3, Properties.Settings.Default.LastPort));
+                this.PortComboBox.Items.AddRange(SerialCom.FillPortList((byte)SerialCom.USBIDNo.GfGIRCom, Properties.Settings.Default.LastPort));
             }
             else
             {
-                this.PortComboBox.Items.AddRange(SerialCom.FillPortList(0, Properties.Settings.Default.LastPort));
+                this.PortComboBox.Items.AddRange(SerialCom.FillPortList((byte)SerialCom.USBIDNo.GfGRS485, Properties.Settings.Default.LastPort));
             }
             if (this.PortComboBox.Items.Count > 0)
             {
@@ -154,7 +155,6 @@ namespace DS400Read
                 this.LDSAlias.Text = "DS404 Alias:";
             }
             this.FDSAlias.Text = this.DS400.DS_Config.DSName;
-            SBuilder.Clear();
             SBuilder.Append(this.DS400.DS_Config.SVer_Str).Append('/').Append(this.DS400.DS_Config.HVer);
             this.FDSFirmware.Text = SBuilder.ToString();
             this.FDsSerialNo.Text = this.DS400.DS_Config.Serialno_Str;
@@ -173,8 +173,6 @@ namespace DS400Read
                     this.FNextServiceDate.BackColor = SystemColors.Control;
                     break;
             }
-            SBuilder.Clear();
-            SBuilder = null;
         }
 
         /// <summary>
@@ -194,7 +192,6 @@ namespace DS400Read
             finally
             {
                 this.PortComboBox.Enabled = true;
-                this.PortComboBox.Enabled = true;
                 this.ConnectIDBox.Enabled = true;
                 this.ConnectButton.Enabled = true;
                 this.DsReadBtn.Enabled = false;
@@ -207,7 +204,7 @@ namespace DS400Read
         /// no-reply message and 254 shows the port error, and both disconnect. A CM above 0x7f is
         /// reported as a device error with 0x80 subtracted; for example, CM 0x83 with SubCm 5 shows
         /// 3 and 5, and the port stays open. Anything else clears ErrorResponse, and CM 0x48 with
-        /// SubCm 0x22 or 0x23 also refreshes the labels.
+        /// the service write or read sub-command also refreshes the labels.
         /// </summary>
         private void EvtDataDa(object src, DvEvtArgs e)
         {
@@ -231,7 +228,7 @@ namespace DS400Read
             else
             {
                 this.ErrorResponse = false;
-                if ((e.CM == 0x48) && ((e.SubCm == 0x22) || (e.SubCm == 0x23)))
+                if ((e.CM == 0x48) && ((e.SubCm == (byte)TS400Config.SubComandList.DSServiceWrite) || (e.SubCm == (byte)TS400Config.SubComandList.DSServiceRead)))
                 {
                     this.SetSDInfo();
                 }
@@ -348,7 +345,7 @@ namespace DS400Read
                 this.TS400DoCnfCommand(TS400Config.SubComandList.DSReadFile);
                 RetVal = this.DS400.DS_ReadFile.FileState;
             }
-            while (!(((((RetVal == 0) | (RetVal == 1)) | (RetVal == 3)) || this.fReadCancel) || this.ErrorResponse));
+            while (RetVal != 0 && RetVal != 1 && RetVal != 3 && !this.fReadCancel && !this.ErrorResponse);
             if (this.ErrorResponse)
             {
                 RetVal = -2;
@@ -402,7 +399,6 @@ namespace DS400Read
                 Directory.CreateDirectory(Properties.Settings.Default.DataDirectory);
             }
             StringBuilder filenamebuilder = new StringBuilder();
-            filenamebuilder.Clear();
             // Trace for /2303__c8.TXT: the 8 characters from index 1 give 2303__c8, and the prefix
             // makes 202303__c8. Adding _DS400 and the extension from index 9 gives
             // 202303__c8_DS400.TXT.
@@ -441,11 +437,9 @@ namespace DS400Read
                         }
                     case 0:
                         {
-                            string str;
                             Finished = true;
                             DSFile.Close();
-                            str = Properties.Resources.DSFileNotFound;
-                            MessageBox.Show(string.Format(str, DS400.DS_OpenFile.Filename), Properties.Resources.ErrorStr, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            MessageBox.Show(string.Format(Properties.Resources.DSFileNotFound, DS400.DS_OpenFile.Filename), Properties.Resources.ErrorStr, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             if (File.Exists(this.fFileName))
                             {
                                 File.Delete(this.fFileName);
@@ -476,14 +470,12 @@ namespace DS400Read
                         this.toolStripStatusLabel1.Text = string.Format("{0,8:G} / {1,8:G}", DS400.DS_ReadFile.FileSize, this.toolStripProgressBar1.Value);
                         Finished = true;
                         {
-                            string s;
                             // A last block that leaves the local file empty is treated like a
                             // missing file: the empty file is removed and the user is told.
                             if (DSFile.Length == 0L)
                             {
                                 DSFile.Close();
-                                s = Properties.Resources.DSFileNotFound;
-                                MessageBox.Show(string.Format(s, DS400.DS_OpenFile.Filename), Properties.Resources.ErrorStr, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                MessageBox.Show(string.Format(Properties.Resources.DSFileNotFound, DS400.DS_OpenFile.Filename), Properties.Resources.ErrorStr, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 if (File.Exists(this.fFileName))
                                 {
                                     File.Delete(this.fFileName);
@@ -625,10 +617,10 @@ namespace DS400Read
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.TabStop = false;
             resources.ApplyResources(this.YearUpDown1, "YearUpDown1");
-            this.YearUpDown1.Maximum = new decimal(new int[]{ 0x802, 0, 0, 0});
-            this.YearUpDown1.Minimum = new decimal(new int[]{ 0x7d0, 0, 0, 0});
+            this.YearUpDown1.Maximum = new decimal(new int[]{ 2050, 0, 0, 0});
+            this.YearUpDown1.Minimum = new decimal(new int[]{ 2000, 0, 0, 0});
             this.YearUpDown1.Name = "YearUpDown1";
-            this.YearUpDown1.Value = new decimal(new int[]{ 0x7d0, 0, 0, 0});
+            this.YearUpDown1.Value = new decimal(new int[]{ 2000, 0, 0, 0});
             resources.ApplyResources(this.label1, "label1");
             this.label1.Name = "label1";
             resources.ApplyResources(this.label2, "label2");
@@ -643,20 +635,20 @@ namespace DS400Read
             resources.ApplyResources(this.LDSFirmware, "LDSFirmware");
             this.LDSFirmware.Name = "LDSFirmware";
             resources.ApplyResources(this.FDSFirmware, "FDSFirmware");
-            this.FDSFirmware.MinimumSize = new Size(10, 0x11);
+            this.FDSFirmware.MinimumSize = new Size(10, 17);
             this.FDSFirmware.Name = "FDSFirmware";
             resources.ApplyResources(this.LSerialNo, "LSerialNo");
             this.LSerialNo.Name = "LSerialNo";
             resources.ApplyResources(this.FDsSerialNo, "FDsSerialNo");
-            this.FDsSerialNo.MinimumSize = new Size(10, 0x11);
+            this.FDsSerialNo.MinimumSize = new Size(10, 17);
             this.FDsSerialNo.Name = "FDsSerialNo";
             resources.ApplyResources(this.LNextService, "LNextService");
             this.LNextService.Name = "LNextService";
             resources.ApplyResources(this.FNextServiceDate, "FNextServiceDate");
-            this.FNextServiceDate.MinimumSize = new Size(10, 0x11);
+            this.FNextServiceDate.MinimumSize = new Size(10, 17);
             this.FNextServiceDate.Name = "FNextServiceDate";
             resources.ApplyResources(this.FDSAlias, "FDSAlias");
-            this.FDSAlias.MinimumSize = new Size(10, 0x11);
+            this.FDSAlias.MinimumSize = new Size(10, 17);
             this.FDSAlias.Name = "FDSAlias";
             resources.ApplyResources(this.DsReadBtn, "DsReadBtn");
             this.DsReadBtn.Name = "DsReadBtn";
