@@ -226,13 +226,13 @@ namespace VallaTix
 
                 if (TimeOutUser > 0)
                 {
-                    TimerTimeOut.Interval = (double)TimeOutUser;
+                    TimerTimeOut.Interval = TimeOutUser;
                     TimeOutUser = 0;
 
                 }
                 else
                 {
-                    TimerTimeOut.Interval = (double)f_TimeOutWait;
+                    TimerTimeOut.Interval = f_TimeOutWait;
                 }
 
 

@@ -117,7 +117,7 @@ namespace VallaTix
             {
                 if ((MyPort != null) && MyPort.IsOpen && (MyPort.BytesToRead > 0))
 
-                    return ((int)MyPort.ReadByte()); 
+                    return MyPort.ReadByte();
                 else
                     return (-2);
             }
@@ -222,7 +222,7 @@ namespace VallaTix
             {
                 try
                 {
-                    MyPort.Write(tx, 0, (Len));
+                    MyPort.Write(tx, 0, Len);
                 }
                 catch (Exception)
                 {

@@ -32,10 +32,10 @@ namespace VallaTix
                 else
                     MBPort.DoOpen(PortName, 19200, 8, StopBits.One, Parity.Even, Handshake.None);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 throw;
-            };
+            }
 
             TimerTimeOut = new System.Timers.Timer();
             TimerTimeOut.AutoReset = false;
@@ -77,7 +77,7 @@ namespace VallaTix
                 {
                     MBPort.PortClose();
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                     throw;
                 }

@@ -22,7 +22,7 @@ namespace VallaTix
 		{
 			if (MyPort == null)
 				MyPort = new SerialPort();
-			else if (MyPort.IsOpen == true)
+			else if (MyPort.IsOpen)
 				MyPort.Close();
 		}
 
@@ -30,7 +30,7 @@ namespace VallaTix
 		{
 			if (MyPort == null)
 				MyPort = new SerialPort();
-			else if (MyPort.IsOpen == true)
+			else if (MyPort.IsOpen)
 				MyPort.Close();
 			DoOpen(PN, BR, DB, SB, PR, HS);
 		}
@@ -53,7 +53,7 @@ namespace VallaTix
 				MyPort.DiscardOutBuffer();
 				MyPort.DiscardInBuffer();
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
 				throw;
 			}
@@ -134,13 +134,13 @@ namespace VallaTix
 		}
 		public bool PortClose()
 		{
-			if (MyPort != null && MyPort.IsOpen == true)
+			if (MyPort != null && MyPort.IsOpen)
 			{
 				try
 				{
 					MyPort.Close();
 				}
-				catch (Exception ex)
+				catch (Exception)
 				{
 					throw;
 				}
@@ -153,7 +153,7 @@ namespace VallaTix
 			MyPort.DiscardInBuffer();
 			try {
 				MyPort.Write(tx, 0, Len);
-			} catch (Exception ex) {
+			} catch (Exception) {
 				throw;
 			}
 		}
