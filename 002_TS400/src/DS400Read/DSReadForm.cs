@@ -101,8 +101,8 @@ namespace DS400Read
 
         /// <summary>
         /// Opens the form on a given year and a month from 1 to 12. With TS400 true, the port list
-        /// puts the IR adapter's port first instead of the RS485 adapter's, and the client ID is
-        /// fixed at 1 and hidden. This constructor does not create the data directory;
+        /// prefers the IR adapter's port to the RS485 adapter's (the last port used still comes
+        /// first), and the client ID is fixed at 1 and hidden. This constructor does not create the data directory;
         /// DSReadTheFile creates it before writing.
         /// </summary>
         public DSReadForm(int AYear, int AMonth, bool TS400)
